@@ -63,7 +63,7 @@ namespace ValEx
 
             ItemDrop comp2 = BlackmetalBar.GetComponent<ItemDrop>();
             comp2.m_itemData.m_dropPrefab = BlackmetalBar;
-            comp2.m_itemData.m_shared.m_name = "Blackmetal Helmet";
+            comp2.m_itemData.m_shared.m_name = "Blackmetal";
             comp2.m_itemData.m_shared.m_description = "An ingot made of Blackmetal";
 
             #endregion
@@ -90,7 +90,7 @@ namespace ValEx
             // separate values. Changing one does not change the other.
             ItemDrop comp4 = FlametalBar.GetComponent<ItemDrop>();
             comp4.m_itemData.m_dropPrefab = FlametalBar;
-            comp4.m_itemData.m_shared.m_name = "Flametal Helmet";
+            comp4.m_itemData.m_shared.m_name = "Flametal";
             comp4.m_itemData.m_shared.m_description = "An ingot made of Flametal";
             #endregion
 
@@ -392,7 +392,7 @@ namespace ValEx
             ItemDrop comp33 = SpearIron.GetComponent<ItemDrop>();
             comp33.m_itemData.m_dropPrefab = SpearIron;
             comp33.m_itemData.m_shared.m_name = "Iron Spear";
-            comp33.m_itemData.m_shared.m_description = "A  made out of Iron";
+            comp33.m_itemData.m_shared.m_description = "A Spear made out of Iron";
 
             //Knife
 
@@ -401,7 +401,7 @@ namespace ValEx
             ItemDrop comp34 = KnifeIron.GetComponent<ItemDrop>();
             comp34.m_itemData.m_dropPrefab = KnifeIron;
             comp34.m_itemData.m_shared.m_name = "Iron Knife";
-            comp34.m_itemData.m_shared.m_description = "A  made out of Iron";
+            comp34.m_itemData.m_shared.m_description = "A Knife made out of Iron";
 
             #endregion
 
@@ -486,7 +486,7 @@ namespace ValEx
             ItemDrop comp43 = ShieldAbyssalTower.GetComponent<ItemDrop>();
             comp43.m_itemData.m_dropPrefab = ShieldAbyssalTower;
             comp43.m_itemData.m_shared.m_name = "Abyssal Tower Shield";
-            comp43.m_itemData.m_shared.m_description = "A  made out of Chitin";
+            comp43.m_itemData.m_shared.m_description = "A Tower Shield made out of Chitin";
 
             #endregion
 

@@ -71,10 +71,10 @@ namespace ValEx
             ObjectManager.Instance.RegisterItem("ArmorFlametalChest");
             ObjectManager.Instance.RegisterItem("ArmorFlametalLegs");
             ObjectManager.Instance.RegisterItem("CapeFlametal");
-            ObjectManager.Instance.RegisterItem("HelmetDrakescale");
-            ObjectManager.Instance.RegisterItem("ArmorDrakescaleChest");
-            ObjectManager.Instance.RegisterItem("ArmorDrakescaleLegs");
-            ObjectManager.Instance.RegisterItem("CapeDrakescale");
+            ObjectManager.Instance.RegisterItem("HelmetForgedscale");
+            ObjectManager.Instance.RegisterItem("ArmorForgedscaleChest");
+            ObjectManager.Instance.RegisterItem("ArmorForgedscaleLegs");
+            ObjectManager.Instance.RegisterItem("CapeForgedscale");
 
             //Weapons
             ObjectManager.Instance.RegisterItem("BowBone");
