@@ -61,10 +61,12 @@ public class PluginTests
             Assert.Same(prefab, item.m_dropPrefab);
             Assert.Equal(piece.Name, item.m_shared.m_name);
             Assert.Equal(piece.Description, item.m_shared.m_description);
-
-            GameObject original = GameLoad.Prefab(piece.Base);
+        }
+        foreach (string baseName in pieces.Select(piece => piece.Base).Distinct())
+        {
+            GameObject original = GameLoad.Prefab(baseName);
             Assert.Same(original, original.GetComponent<ItemDrop>().m_itemData.m_dropPrefab);
-            Assert.Equal(GameLoad.GameItemNames[piece.Base], GameLoad.Shared(piece.Base).m_name);
+            Assert.Equal(GameLoad.GameItemNames[baseName], GameLoad.Shared(baseName).m_name);
         }
     }
 
