@@ -21,11 +21,11 @@ namespace ValEx
         {
             // The bundle is read once and shared by every LoadAsset call below. If it cannot be
             // loaded, the first LoadAsset call throws and nothing is registered.
-            var bundle1 = Shared.AssetBundleHelper.GetAssetBundleFromResources("zdata");
+            var bundle = Shared.AssetBundleHelper.GetAssetBundleFromResources("zdata");
             #region Frometal
 
             // Load prefabs from the asset bundle and get their components
-            GameObject FrometalBar = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Frometal/FrometalBar.prefab");
+            GameObject FrometalBar = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Frometal/FrometalBar.prefab");
 
             // GetComponent returns null when the prefab has no ItemDrop. The next line would then
             // throw and end the whole method. The same holds for every item below.
@@ -46,7 +46,7 @@ namespace ValEx
             // ItemDrop, set the drop prefab, then set the name and description. The asset path
             // must match the bundle exactly, or LoadAsset returns null and the GetComponent call
             // throws.
-            GameObject Drakescale = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Drakescale/Drakescale.prefab");
+            GameObject Drakescale = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Drakescale/Drakescale.prefab");
 
             ItemDrop comp1 = Drakescale.GetComponent<ItemDrop>();
             comp1.m_itemData.m_dropPrefab = Drakescale;
@@ -59,7 +59,7 @@ namespace ValEx
 
             // Only this prefab's ItemDrop is edited here. The registration further down passes the
             // key "BlackmetalBar", and that key is independent of the display name.
-            GameObject BlackmetalBar = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Blackmetal/BlackmetalBar.prefab");
+            GameObject BlackmetalBar = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Blackmetal/BlackmetalBar.prefab");
 
             ItemDrop comp2 = BlackmetalBar.GetComponent<ItemDrop>();
             comp2.m_itemData.m_dropPrefab = BlackmetalBar;
@@ -72,7 +72,7 @@ namespace ValEx
 
             // The asset and variable are named Serpentscale, but the item is shown as "Heavyscale"
             // and registered under the key "Heavyscale". Lookups by key must use "Heavyscale".
-            GameObject Serpentscale = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Serpentscale/Serpentscale.prefab");
+            GameObject Serpentscale = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Serpentscale/Serpentscale.prefab");
 
             // Only the shown strings differ from the blocks around it. Registration happens later,
             // under the key given in the Invoke call.
@@ -84,7 +84,7 @@ namespace ValEx
 
             #region Flametal
 
-            GameObject FlametalBar = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Flametal/FlametalBar.prefab");
+            GameObject FlametalBar = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Flametal/FlametalBar.prefab");
 
             // The display name set here and the registration key "FlametalBar" used below are
             // separate values. Changing one does not change the other.
@@ -96,7 +96,7 @@ namespace ValEx
 
             #region Forgedscale
 
-            GameObject Forgedscale = bundle1.LoadAsset<GameObject>("Assets/ValEx/Craft/Forgedscale/Forgedscale.prefab");
+            GameObject Forgedscale = bundle.LoadAsset<GameObject>("Assets/ValEx/Craft/Forgedscale/Forgedscale.prefab");
 
             // Last of the crafting materials. These six are registered first, ahead of the
             // armour-class registrations.
@@ -109,7 +109,7 @@ namespace ValEx
             #region Blackmetal
             //Helmet
 
-            GameObject HelmetBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/HelmetBlackmetal.prefab");
+            GameObject HelmetBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/HelmetBlackmetal.prefab");
 
             // Blackmetal armour is loaded straight from the bundle. It is registered by reflection
             // further down, between the Drakescale and Heavyscale armour classes, not through an
@@ -121,7 +121,7 @@ namespace ValEx
 
             //Chest
 
-            GameObject ArmorBlackmetalChest = bundle1.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/ArmorBlackmetalChest.prefab");
+            GameObject ArmorBlackmetalChest = bundle.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/ArmorBlackmetalChest.prefab");
 
             // The asset name and the registration key used below are both "ArmorBlackmetalChest".
             // Keep them in step if either one is renamed.
@@ -132,7 +132,7 @@ namespace ValEx
 
             //Pants
 
-            GameObject ArmorBlackmetalLegs = bundle1.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/ArmorBlackmetalLegs.prefab");
+            GameObject ArmorBlackmetalLegs = bundle.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/ArmorBlackmetalLegs.prefab");
 
             // Same pattern as the helmet. The prefab object is reused as its own drop prefab.
             ItemDrop comp8 = ArmorBlackmetalLegs.GetComponent<ItemDrop>();
@@ -142,7 +142,7 @@ namespace ValEx
 
             //Cape
 
-            GameObject CapeBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/CapeBlackmetal.prefab");
+            GameObject CapeBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Armor/Blackmetal/CapeBlackmetal.prefab");
 
             // The cape uses the same pattern. It is registered under "CapeBlackmetal".
             ItemDrop comp9 = CapeBlackmetal.GetComponent<ItemDrop>();
@@ -155,7 +155,7 @@ namespace ValEx
             #region Bone
             //Bow
 
-            GameObject BowBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/BowBone.prefab");
+            GameObject BowBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/BowBone.prefab");
 
             // Weapons start here. Each weapon object loaded in this method is registered near the
             // end under a key equal to its variable name.
@@ -166,7 +166,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/AtgeirBone.prefab");
+            GameObject AtgeirBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/AtgeirBone.prefab");
 
             // Same pattern. The key registered later is "AtgeirBone".
             ItemDrop comp11 = AtgeirBone.GetComponent<ItemDrop>();
@@ -176,7 +176,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ClubBone.prefab");
+            GameObject ClubBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ClubBone.prefab");
 
             // Same pattern. The key registered later is "ClubBone".
             ItemDrop comp12 = ClubBone.GetComponent<ItemDrop>();
@@ -186,7 +186,7 @@ namespace ValEx
 
             //main.Sledge
 
-            GameObject SledgeBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SledgeBone.prefab");
+            GameObject SledgeBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SledgeBone.prefab");
 
             // Same pattern. The key registered later is "SledgeBone".
             ItemDrop comp13 = SledgeBone.GetComponent<ItemDrop>();
@@ -196,7 +196,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/BattleaxeBone.prefab");
+            GameObject BattleaxeBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/BattleaxeBone.prefab");
 
             // Same pattern. The key registered later is "BattleaxeBone".
             ItemDrop comp14 = BattleaxeBone.GetComponent<ItemDrop>();
@@ -206,7 +206,7 @@ namespace ValEx
 
             //Spear
 
-            GameObject SpearBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SpearBone.prefab");
+            GameObject SpearBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SpearBone.prefab");
 
             // Same pattern. The key registered later is "SpearBone".
             ItemDrop comp15 = SpearBone.GetComponent<ItemDrop>();
@@ -216,7 +216,7 @@ namespace ValEx
 
             //Knif
 
-            GameObject KnifeBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/KnifeBone.prefab");
+            GameObject KnifeBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/KnifeBone.prefab");
 
             // Same pattern. The key registered later is "KnifeBone".
             ItemDrop comp16 = KnifeBone.GetComponent<ItemDrop>();
@@ -226,7 +226,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/MaceBone.prefab");
+            GameObject MaceBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/MaceBone.prefab");
 
             // Same pattern. The key registered later is "MaceBone".
             ItemDrop comp17 = MaceBone.GetComponent<ItemDrop>();
@@ -236,7 +236,7 @@ namespace ValEx
 
             //Sword
 
-            GameObject SwordBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SwordBone.prefab");
+            GameObject SwordBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SwordBone.prefab");
 
             // Same pattern. The key registered later is "SwordBone".
             ItemDrop comp18 = SwordBone.GetComponent<ItemDrop>();
@@ -246,7 +246,7 @@ namespace ValEx
 
             //Shield
 
-            GameObject ShieldBone = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ShieldBone.prefab");
+            GameObject ShieldBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ShieldBone.prefab");
 
             // Same pattern. The key registered later is "ShieldBone".
             ItemDrop comp19 = ShieldBone.GetComponent<ItemDrop>();
@@ -256,7 +256,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldBoneTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ShieldBoneTower.prefab");
+            GameObject ShieldBoneTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/ShieldBoneTower.prefab");
 
             // Same pattern. The key registered later is "ShieldBoneTower".
             ItemDrop comp20 = ShieldBoneTower.GetComponent<ItemDrop>();
@@ -269,7 +269,7 @@ namespace ValEx
             #region Bronze
             //Sledge
 
-            GameObject SledgeBronze = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/SledgeBronze.prefab");
+            GameObject SledgeBronze = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/SledgeBronze.prefab");
 
             // Bronze has only three weapons here: sledge, battleaxe and knife. Its armour is
             // represented only by BronzeCape below.
@@ -280,7 +280,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeBronze = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/BattleaxeBronze.prefab");
+            GameObject BattleaxeBronze = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/BattleaxeBronze.prefab");
 
             ItemDrop comp22 = BattleaxeBronze.GetComponent<ItemDrop>();
             comp22.m_itemData.m_dropPrefab = BattleaxeBronze;
@@ -289,7 +289,7 @@ namespace ValEx
 
             //Knife
 
-            GameObject KnifeBronze = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/KnifeBronze.prefab");
+            GameObject KnifeBronze = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bronze/KnifeBronze.prefab");
 
             ItemDrop comp23 = KnifeBronze.GetComponent<ItemDrop>();
             comp23.m_itemData.m_dropPrefab = KnifeBronze;
@@ -301,7 +301,7 @@ namespace ValEx
             #region Ancient
             //Bow
 
-            GameObject BowAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/BowAncient.prefab");
+            GameObject BowAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/BowAncient.prefab");
 
             // The Ancient set follows the same pattern. Its keys match the variable names.
             ItemDrop comp24 = BowAncient.GetComponent<ItemDrop>();
@@ -311,7 +311,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/AtgeirAncient.prefab");
+            GameObject AtgeirAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/AtgeirAncient.prefab");
 
             ItemDrop comp25 = AtgeirAncient.GetComponent<ItemDrop>();
             comp25.m_itemData.m_dropPrefab = AtgeirAncient;
@@ -320,7 +320,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ClubAncient.prefab");
+            GameObject ClubAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ClubAncient.prefab");
 
             ItemDrop comp26 = ClubAncient.GetComponent<ItemDrop>();
             comp26.m_itemData.m_dropPrefab = ClubAncient;
@@ -329,7 +329,7 @@ namespace ValEx
 
             //main.Sledge
 
-            GameObject SledgeAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/SledgeAncient.prefab");
+            GameObject SledgeAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/SledgeAncient.prefab");
 
             ItemDrop comp27 = SledgeAncient.GetComponent<ItemDrop>();
             comp27.m_itemData.m_dropPrefab = SledgeAncient;
@@ -338,7 +338,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/BattleaxeAncient.prefab");
+            GameObject BattleaxeAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/BattleaxeAncient.prefab");
 
             ItemDrop comp28 = BattleaxeAncient.GetComponent<ItemDrop>();
             comp28.m_itemData.m_dropPrefab = BattleaxeAncient;
@@ -347,7 +347,7 @@ namespace ValEx
 
             //Sword
 
-            GameObject SwordAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/SwordAncient.prefab");
+            GameObject SwordAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/SwordAncient.prefab");
 
             ItemDrop comp29 = SwordAncient.GetComponent<ItemDrop>();
             comp29.m_itemData.m_dropPrefab = SwordAncient;
@@ -356,7 +356,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/MaceAncient.prefab");
+            GameObject MaceAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/MaceAncient.prefab");
 
             ItemDrop comp30 = MaceAncient.GetComponent<ItemDrop>();
             comp30.m_itemData.m_dropPrefab = MaceAncient;
@@ -365,7 +365,7 @@ namespace ValEx
 
             //Shield
 
-            GameObject ShieldAncient = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ShieldAncient.prefab");
+            GameObject ShieldAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ShieldAncient.prefab");
 
             ItemDrop comp31 = ShieldAncient.GetComponent<ItemDrop>();
             comp31.m_itemData.m_dropPrefab = ShieldAncient;
@@ -374,7 +374,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldAncientTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ShieldAncientTower.prefab");
+            GameObject ShieldAncientTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/ShieldAncientTower.prefab");
 
             ItemDrop comp32 = ShieldAncientTower.GetComponent<ItemDrop>();
             comp32.m_itemData.m_dropPrefab = ShieldAncientTower;
@@ -386,7 +386,7 @@ namespace ValEx
             #region Iron
             //Spear
 
-            GameObject SpearIron = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Iron/SpearIron.prefab");
+            GameObject SpearIron = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Iron/SpearIron.prefab");
 
             // Iron has only a spear and a knife here.
             ItemDrop comp33 = SpearIron.GetComponent<ItemDrop>();
@@ -396,7 +396,7 @@ namespace ValEx
 
             //Knife
 
-            GameObject KnifeIron = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Iron/KnifeIron.prefab");
+            GameObject KnifeIron = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Iron/KnifeIron.prefab");
 
             ItemDrop comp34 = KnifeIron.GetComponent<ItemDrop>();
             comp34.m_itemData.m_dropPrefab = KnifeIron;
@@ -408,7 +408,7 @@ namespace ValEx
             #region Abyssal
             //Bow
 
-            GameObject BowAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/BowAbyssal.prefab");
+            GameObject BowAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/BowAbyssal.prefab");
 
             // The Abyssal set follows the same pattern. Its keys match the variable names.
             ItemDrop comp35 = BowAbyssal.GetComponent<ItemDrop>();
@@ -418,7 +418,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/AtgeirAbyssal.prefab");
+            GameObject AtgeirAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/AtgeirAbyssal.prefab");
 
             ItemDrop comp36 = AtgeirAbyssal.GetComponent<ItemDrop>();
             comp36.m_itemData.m_dropPrefab = AtgeirAbyssal;
@@ -427,7 +427,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ClubAbyssal.prefab");
+            GameObject ClubAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ClubAbyssal.prefab");
 
             ItemDrop comp37 = ClubAbyssal.GetComponent<ItemDrop>();
             comp37.m_itemData.m_dropPrefab = ClubAbyssal;
@@ -436,7 +436,7 @@ namespace ValEx
 
             //main.Sledge
 
-            GameObject SledgeAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SledgeAbyssal.prefab");
+            GameObject SledgeAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SledgeAbyssal.prefab");
 
             ItemDrop comp38 = SledgeAbyssal.GetComponent<ItemDrop>();
             comp38.m_itemData.m_dropPrefab = SledgeAbyssal;
@@ -445,7 +445,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/BattleaxeAbyssal.prefab");
+            GameObject BattleaxeAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/BattleaxeAbyssal.prefab");
 
             ItemDrop comp39 = BattleaxeAbyssal.GetComponent<ItemDrop>();
             comp39.m_itemData.m_dropPrefab = BattleaxeAbyssal;
@@ -454,7 +454,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/MaceAbyssal.prefab");
+            GameObject MaceAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/MaceAbyssal.prefab");
 
             ItemDrop comp40 = MaceAbyssal.GetComponent<ItemDrop>();
             comp40.m_itemData.m_dropPrefab = MaceAbyssal;
@@ -463,7 +463,7 @@ namespace ValEx
 
             //Sword
 
-            GameObject SwordAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SwordAbyssal.prefab");
+            GameObject SwordAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SwordAbyssal.prefab");
 
             ItemDrop comp41 = SwordAbyssal.GetComponent<ItemDrop>();
             comp41.m_itemData.m_dropPrefab = SwordAbyssal;
@@ -472,7 +472,7 @@ namespace ValEx
 
             //Shield
 
-            GameObject ShieldAbyssal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ShieldAbyssal.prefab");
+            GameObject ShieldAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ShieldAbyssal.prefab");
 
             ItemDrop comp42 = ShieldAbyssal.GetComponent<ItemDrop>();
             comp42.m_itemData.m_dropPrefab = ShieldAbyssal;
@@ -481,7 +481,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldAbyssalTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ShieldAbyssalTower.prefab");
+            GameObject ShieldAbyssalTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/ShieldAbyssalTower.prefab");
 
             ItemDrop comp43 = ShieldAbyssalTower.GetComponent<ItemDrop>();
             comp43.m_itemData.m_dropPrefab = ShieldAbyssalTower;
@@ -493,7 +493,7 @@ namespace ValEx
             #region Silver
             //Bow
 
-            GameObject BowSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/BowSilver.prefab");
+            GameObject BowSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/BowSilver.prefab");
 
             // The Silver set includes tools as well as weapons: axe, pickaxe, hammer and hoe.
             ItemDrop comp44 = BowSilver.GetComponent<ItemDrop>();
@@ -503,7 +503,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/AtgeirSilver.prefab");
+            GameObject AtgeirSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/AtgeirSilver.prefab");
 
             ItemDrop comp45 = AtgeirSilver.GetComponent<ItemDrop>();
             comp45.m_itemData.m_dropPrefab = AtgeirSilver;
@@ -512,7 +512,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/ClubSilver.prefab");
+            GameObject ClubSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/ClubSilver.prefab");
 
             ItemDrop comp46 = ClubSilver.GetComponent<ItemDrop>();
             comp46.m_itemData.m_dropPrefab = ClubSilver;
@@ -521,7 +521,7 @@ namespace ValEx
 
             //main.Sledge
 
-            GameObject SledgeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/SledgeSilver.prefab");
+            GameObject SledgeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/SledgeSilver.prefab");
 
             ItemDrop comp47 = SledgeSilver.GetComponent<ItemDrop>();
             comp47.m_itemData.m_dropPrefab = SledgeSilver;
@@ -530,7 +530,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/BattleaxeSilver.prefab");
+            GameObject BattleaxeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/BattleaxeSilver.prefab");
 
             ItemDrop comp48 = BattleaxeSilver.GetComponent<ItemDrop>();
             comp48.m_itemData.m_dropPrefab = BattleaxeSilver;
@@ -539,7 +539,7 @@ namespace ValEx
 
             //Spear
 
-            GameObject SpearSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/SpearSilver.prefab");
+            GameObject SpearSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/SpearSilver.prefab");
 
             ItemDrop comp49 = SpearSilver.GetComponent<ItemDrop>();
             comp49.m_itemData.m_dropPrefab = SpearSilver;
@@ -548,7 +548,7 @@ namespace ValEx
 
             //Knife
 
-            GameObject KnifeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/KnifeSilver.prefab");
+            GameObject KnifeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/KnifeSilver.prefab");
 
             ItemDrop comp50 = KnifeSilver.GetComponent<ItemDrop>();
             comp50.m_itemData.m_dropPrefab = KnifeSilver;
@@ -557,7 +557,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldSilverTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/ShieldSilverTower.prefab");
+            GameObject ShieldSilverTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/ShieldSilverTower.prefab");
 
             ItemDrop comp51 = ShieldSilverTower.GetComponent<ItemDrop>();
             comp51.m_itemData.m_dropPrefab = ShieldSilverTower;
@@ -566,7 +566,7 @@ namespace ValEx
 
             //Axe
 
-            GameObject AxeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/AxeSilver.prefab");
+            GameObject AxeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/AxeSilver.prefab");
 
             ItemDrop comp52 = AxeSilver.GetComponent<ItemDrop>();
             comp52.m_itemData.m_dropPrefab = AxeSilver;
@@ -575,7 +575,7 @@ namespace ValEx
 
             //Pickaxe
 
-            GameObject PickaxeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/PickaxeSilver.prefab");
+            GameObject PickaxeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/PickaxeSilver.prefab");
 
             ItemDrop comp53 = PickaxeSilver.GetComponent<ItemDrop>();
             comp53.m_itemData.m_dropPrefab = PickaxeSilver;
@@ -584,7 +584,7 @@ namespace ValEx
 
             //Hammer
 
-            GameObject HammerSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/HammerSilver.prefab");
+            GameObject HammerSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/HammerSilver.prefab");
 
             // The hammer and hoe get custom display names. Their registration keys are still
             // "HammerSilver" and "HoeSilver".
@@ -595,7 +595,7 @@ namespace ValEx
 
             //Hoe
 
-            GameObject HoeSilver = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/HoeSilver.prefab");
+            GameObject HoeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/HoeSilver.prefab");
 
             ItemDrop comp55 = HoeSilver.GetComponent<ItemDrop>();
             comp55.m_itemData.m_dropPrefab = HoeSilver;
@@ -607,7 +607,7 @@ namespace ValEx
             #region Frometal
             //Bow
 
-            GameObject BowFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/BowFrometal.prefab");
+            GameObject BowFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/BowFrometal.prefab");
 
             // The Frometal set includes a sledgeaxe along with the common weapon types and tools.
             ItemDrop comp56 = BowFrometal.GetComponent<ItemDrop>();
@@ -617,7 +617,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/AtgeirFrometal.prefab");
+            GameObject AtgeirFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/AtgeirFrometal.prefab");
 
             ItemDrop comp57 = AtgeirFrometal.GetComponent<ItemDrop>();
             comp57.m_itemData.m_dropPrefab = AtgeirFrometal;
@@ -626,7 +626,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ClubFrometal.prefab");
+            GameObject ClubFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ClubFrometal.prefab");
 
             ItemDrop comp58 = ClubFrometal.GetComponent<ItemDrop>();
             comp58.m_itemData.m_dropPrefab = ClubFrometal;
@@ -635,7 +635,7 @@ namespace ValEx
 
             //Sledge
 
-            GameObject SledgeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SledgeFrometal.prefab");
+            GameObject SledgeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SledgeFrometal.prefab");
 
             ItemDrop comp59 = SledgeFrometal.GetComponent<ItemDrop>();
             comp59.m_itemData.m_dropPrefab = SledgeFrometal;
@@ -644,7 +644,7 @@ namespace ValEx
 
             //Sledgeaxe
 
-            GameObject SledgeaxeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SledgeaxeFrometal.prefab");
+            GameObject SledgeaxeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SledgeaxeFrometal.prefab");
 
             ItemDrop comp60 = SledgeaxeFrometal.GetComponent<ItemDrop>();
             comp60.m_itemData.m_dropPrefab = SledgeaxeFrometal;
@@ -653,7 +653,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/BattleaxeFrometal.prefab");
+            GameObject BattleaxeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/BattleaxeFrometal.prefab");
 
             ItemDrop comp61 = BattleaxeFrometal.GetComponent<ItemDrop>();
             comp61.m_itemData.m_dropPrefab = BattleaxeFrometal;
@@ -662,7 +662,7 @@ namespace ValEx
 
             //Spear
 
-            GameObject SpearFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SpearFrometal.prefab");
+            GameObject SpearFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SpearFrometal.prefab");
 
             ItemDrop comp62 = SpearFrometal.GetComponent<ItemDrop>();
             comp62.m_itemData.m_dropPrefab = SpearFrometal;
@@ -671,7 +671,7 @@ namespace ValEx
 
             //Knife
 
-            GameObject KnifeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/KnifeFrometal.prefab");
+            GameObject KnifeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/KnifeFrometal.prefab");
 
             ItemDrop comp63 = KnifeFrometal.GetComponent<ItemDrop>();
             comp63.m_itemData.m_dropPrefab = KnifeFrometal;
@@ -680,7 +680,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/MaceFrometal.prefab");
+            GameObject MaceFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/MaceFrometal.prefab");
 
             ItemDrop comp64 = MaceFrometal.GetComponent<ItemDrop>();
             comp64.m_itemData.m_dropPrefab = MaceFrometal;
@@ -689,7 +689,7 @@ namespace ValEx
 
             //Sword
 
-            GameObject SwordFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SwordFrometal.prefab");
+            GameObject SwordFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/SwordFrometal.prefab");
 
             ItemDrop comp65 = SwordFrometal.GetComponent<ItemDrop>();
             comp65.m_itemData.m_dropPrefab = SwordFrometal;
@@ -698,7 +698,7 @@ namespace ValEx
 
             //Shield
 
-            GameObject ShieldFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ShieldFrometal.prefab");
+            GameObject ShieldFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ShieldFrometal.prefab");
 
             ItemDrop comp66 = ShieldFrometal.GetComponent<ItemDrop>();
             comp66.m_itemData.m_dropPrefab = ShieldFrometal;
@@ -707,7 +707,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldFrometalTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ShieldFrometalTower.prefab");
+            GameObject ShieldFrometalTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/ShieldFrometalTower.prefab");
 
             ItemDrop comp67 = ShieldFrometalTower.GetComponent<ItemDrop>();
             comp67.m_itemData.m_dropPrefab = ShieldFrometalTower;
@@ -716,7 +716,7 @@ namespace ValEx
 
             //Axe
 
-            GameObject AxeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/AxeFrometal.prefab");
+            GameObject AxeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/AxeFrometal.prefab");
 
             ItemDrop comp68 = AxeFrometal.GetComponent<ItemDrop>();
             comp68.m_itemData.m_dropPrefab = AxeFrometal;
@@ -725,7 +725,7 @@ namespace ValEx
 
             //Pickaxe
 
-            GameObject PickaxeFrometal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/PickaxeFrometal.prefab");
+            GameObject PickaxeFrometal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Frometal/PickaxeFrometal.prefab");
 
             ItemDrop comp69 = PickaxeFrometal.GetComponent<ItemDrop>();
             comp69.m_itemData.m_dropPrefab = PickaxeFrometal;
@@ -737,7 +737,7 @@ namespace ValEx
             #region Blackmetal
             //Bow
 
-            GameObject BowBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/BowBlackmetal.prefab");
+            GameObject BowBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/BowBlackmetal.prefab");
 
             // The Blackmetal weapon set has no atgeir, knife, sword or shield.
             ItemDrop comp70 = BowBlackmetal.GetComponent<ItemDrop>();
@@ -747,7 +747,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/ClubBlackmetal.prefab");
+            GameObject ClubBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/ClubBlackmetal.prefab");
 
             ItemDrop comp71 = ClubBlackmetal.GetComponent<ItemDrop>();
             comp71.m_itemData.m_dropPrefab = ClubBlackmetal;
@@ -756,7 +756,7 @@ namespace ValEx
 
             //Sledge
 
-            GameObject SledgeBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SledgeBlackmetal.prefab");
+            GameObject SledgeBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SledgeBlackmetal.prefab");
 
             ItemDrop comp72 = SledgeBlackmetal.GetComponent<ItemDrop>();
             comp72.m_itemData.m_dropPrefab = SledgeBlackmetal;
@@ -765,7 +765,7 @@ namespace ValEx
 
             //Sledgeaxe
 
-            GameObject SledgeaxeBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SledgeaxeBlackmetal.prefab");
+            GameObject SledgeaxeBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SledgeaxeBlackmetal.prefab");
 
             ItemDrop comp73 = SledgeaxeBlackmetal.GetComponent<ItemDrop>();
             comp73.m_itemData.m_dropPrefab = SledgeaxeBlackmetal;
@@ -774,7 +774,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/BattleaxeBlackmetal.prefab");
+            GameObject BattleaxeBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/BattleaxeBlackmetal.prefab");
 
             ItemDrop comp74 = BattleaxeBlackmetal.GetComponent<ItemDrop>();
             comp74.m_itemData.m_dropPrefab = BattleaxeBlackmetal;
@@ -783,7 +783,7 @@ namespace ValEx
 
             //Spear
 
-            GameObject SpearBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SpearBlackmetal.prefab");
+            GameObject SpearBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/SpearBlackmetal.prefab");
 
             ItemDrop comp75 = SpearBlackmetal.GetComponent<ItemDrop>();
             comp75.m_itemData.m_dropPrefab = SpearBlackmetal;
@@ -792,7 +792,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/MaceBlackmetal.prefab");
+            GameObject MaceBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/MaceBlackmetal.prefab");
 
             ItemDrop comp76 = MaceBlackmetal.GetComponent<ItemDrop>();
             comp76.m_itemData.m_dropPrefab = MaceBlackmetal;
@@ -801,7 +801,7 @@ namespace ValEx
 
             //Pickaxe
 
-            GameObject PickaxeBlackmetal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/PickaxeBlackmetal.prefab");
+            GameObject PickaxeBlackmetal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Blackmetal/PickaxeBlackmetal.prefab");
 
             ItemDrop comp77 = PickaxeBlackmetal.GetComponent<ItemDrop>();
             comp77.m_itemData.m_dropPrefab = PickaxeBlackmetal;
@@ -813,7 +813,7 @@ namespace ValEx
             #region Flametal
             //Bow
 
-            GameObject BowFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/BowFlametal.prefab");
+            GameObject BowFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/BowFlametal.prefab");
 
             // The Flametal set follows the same pattern. Its keys match the variable names.
             ItemDrop comp78 = BowFlametal.GetComponent<ItemDrop>();
@@ -823,7 +823,7 @@ namespace ValEx
 
             //Atgeir
 
-            GameObject AtgeirFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/AtgeirFlametal.prefab");
+            GameObject AtgeirFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/AtgeirFlametal.prefab");
 
             ItemDrop comp79 = AtgeirFlametal.GetComponent<ItemDrop>();
             comp79.m_itemData.m_dropPrefab = AtgeirFlametal;
@@ -832,7 +832,7 @@ namespace ValEx
 
             //Club
 
-            GameObject ClubFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ClubFlametal.prefab");
+            GameObject ClubFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ClubFlametal.prefab");
 
             ItemDrop comp80 = ClubFlametal.GetComponent<ItemDrop>();
             comp80.m_itemData.m_dropPrefab = ClubFlametal;
@@ -841,7 +841,7 @@ namespace ValEx
 
             //Sledge
 
-            GameObject SledgeFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SledgeFlametal.prefab");
+            GameObject SledgeFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SledgeFlametal.prefab");
 
             ItemDrop comp81 = SledgeFlametal.GetComponent<ItemDrop>();
             comp81.m_itemData.m_dropPrefab = SledgeFlametal;
@@ -850,7 +850,7 @@ namespace ValEx
 
             //Battleaxe
 
-            GameObject BattleaxeFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/BattleaxeFlametal.prefab");
+            GameObject BattleaxeFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/BattleaxeFlametal.prefab");
 
             ItemDrop comp82 = BattleaxeFlametal.GetComponent<ItemDrop>();
             comp82.m_itemData.m_dropPrefab = BattleaxeFlametal;
@@ -859,7 +859,7 @@ namespace ValEx
 
             //Spear
 
-            GameObject SpearFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SpearFlametal.prefab");
+            GameObject SpearFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SpearFlametal.prefab");
 
             ItemDrop comp83 = SpearFlametal.GetComponent<ItemDrop>();
             comp83.m_itemData.m_dropPrefab = SpearFlametal;
@@ -868,7 +868,7 @@ namespace ValEx
 
             //Knife
 
-            GameObject KnifeFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/KnifeFlametal.prefab");
+            GameObject KnifeFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/KnifeFlametal.prefab");
 
             ItemDrop comp84 = KnifeFlametal.GetComponent<ItemDrop>();
             comp84.m_itemData.m_dropPrefab = KnifeFlametal;
@@ -877,7 +877,7 @@ namespace ValEx
 
             //Mace
 
-            GameObject MaceFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/MaceFlametal.prefab");
+            GameObject MaceFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/MaceFlametal.prefab");
 
             ItemDrop comp85 = MaceFlametal.GetComponent<ItemDrop>();
             comp85.m_itemData.m_dropPrefab = MaceFlametal;
@@ -886,7 +886,7 @@ namespace ValEx
 
             //Sword
 
-            GameObject SwordFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SwordFlametal.prefab");
+            GameObject SwordFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/SwordFlametal.prefab");
 
             ItemDrop comp86 = SwordFlametal.GetComponent<ItemDrop>();
             comp86.m_itemData.m_dropPrefab = SwordFlametal;
@@ -895,7 +895,7 @@ namespace ValEx
 
             //Shield
 
-            GameObject ShieldFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ShieldFlametal.prefab");
+            GameObject ShieldFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ShieldFlametal.prefab");
 
             ItemDrop comp87 = ShieldFlametal.GetComponent<ItemDrop>();
             comp87.m_itemData.m_dropPrefab = ShieldFlametal;
@@ -904,7 +904,7 @@ namespace ValEx
 
             //ShieldTower
 
-            GameObject ShieldFlametalTower = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ShieldFlametalTower.prefab");
+            GameObject ShieldFlametalTower = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/ShieldFlametalTower.prefab");
 
             ItemDrop comp88 = ShieldFlametalTower.GetComponent<ItemDrop>();
             comp88.m_itemData.m_dropPrefab = ShieldFlametalTower;
@@ -913,7 +913,7 @@ namespace ValEx
 
             //Axe
 
-            GameObject AxeFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/AxeFlametal.prefab");
+            GameObject AxeFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/AxeFlametal.prefab");
 
             ItemDrop comp89 = AxeFlametal.GetComponent<ItemDrop>();
             comp89.m_itemData.m_dropPrefab = AxeFlametal;
@@ -922,7 +922,7 @@ namespace ValEx
 
             //Pickaxe
 
-            GameObject PickaxeFlametal = bundle1.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/PickaxeFlametal.prefab");
+            GameObject PickaxeFlametal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Flametal/PickaxeFlametal.prefab");
 
             ItemDrop comp90 = PickaxeFlametal.GetComponent<ItemDrop>();
             comp90.m_itemData.m_dropPrefab = PickaxeFlametal;
