@@ -184,7 +184,7 @@ namespace ValEx
             comp12.m_itemData.m_shared.m_name = "Bone Club";
             comp12.m_itemData.m_shared.m_description = "A Club made out of Bone";
 
-            //main.Sledge
+            //Sledge
 
             GameObject SledgeBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/SledgeBone.prefab");
 
@@ -214,7 +214,7 @@ namespace ValEx
             comp15.m_itemData.m_shared.m_name = "Bone Spear";
             comp15.m_itemData.m_shared.m_description = "A Spear made out of Bone";
 
-            //Knif
+            //Knife
 
             GameObject KnifeBone = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Bone/KnifeBone.prefab");
 
@@ -327,7 +327,7 @@ namespace ValEx
             comp26.m_itemData.m_shared.m_name = "Ancient Club";
             comp26.m_itemData.m_shared.m_description = "A Club made out of Ancient bark";
 
-            //main.Sledge
+            //Sledge
 
             GameObject SledgeAncient = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Ancient/SledgeAncient.prefab");
 
@@ -434,7 +434,7 @@ namespace ValEx
             comp37.m_itemData.m_shared.m_name = "Abyssal Club";
             comp37.m_itemData.m_shared.m_description = "A Club made out of Chitin";
 
-            //main.Sledge
+            //Sledge
 
             GameObject SledgeAbyssal = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SledgeAbyssal.prefab");
 
@@ -519,7 +519,7 @@ namespace ValEx
             comp46.m_itemData.m_shared.m_name = "Silver Club";
             comp46.m_itemData.m_shared.m_description = "A Club made out of Silver";
 
-            //main.Sledge
+            //Sledge
 
             GameObject SledgeSilver = bundle.LoadAsset<GameObject>("Assets/ValEx/Weapons/Silver/SledgeSilver.prefab");
 
